@@ -16,6 +16,7 @@ namespace EvnoVex
         /// </summary>
         public MailInfo YiFaMail = null;
         private MailInfo curMail = null;
+        private List<MailInfo> sjMailList = null;
         private bool isUnread = false;
         private System.ComponentModel.IContainer components = null;
         public FrmOutMain()
@@ -128,7 +129,7 @@ namespace EvnoVex
             MailInfo tempMail = new MailInfo();
             if (list.Count >= 4)
             {
-                tempMail.mailSubject = list[0];
+                tempMail.mailSubject = list[1];
                 // Delivered mail is stamped with the current clock time, while loaded mail uses
                 // the time stored in the data file.
                 tempMail.mailSjTime = DateTime.Now.ToString("HH:mm");
