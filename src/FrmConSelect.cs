@@ -20,6 +20,8 @@ namespace EvnoVex
             this.listBox1.DataSource = CommonData.conPerList;
             this.listBox1.ValueMember = "Id";
             this.listBox1.DisplayMember = "conName";
+            // 绑定数据后会默认选中第一项，先清除，只加入用户选中的联系人
+            this.listBox1.ClearSelected();
         }
 
         private void btnOK_Click(object sender, EventArgs e)
