@@ -21,7 +21,7 @@ namespace EvnoVex.Tests
 
         public void Dispose()
         {
-            foreach (Form f in new System.Collections.Generic.List<Form>(Application.OpenForms.Cast<Form>()))
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Close();
         }
 
