@@ -18,6 +18,8 @@ namespace EvnoVex
         private MailInfo curMail = null;
         private List<MailInfo> sjMailList = null;
         private bool isUnread = false;
+        // The text of from.eml at the last send/receive that found new mail.
+        private string lastFromEml = null;
         private System.ComponentModel.IContainer components = null;
         public FrmOutMain()
         {
@@ -117,10 +119,13 @@ namespace EvnoVex
             List<string> list = FileSystemOperation.ReadMultiFileToList(FileName, "GB2312");
 
             // The first line of from.eml is the flag. A missing, empty or "0" first line means no
-            // new mail and leaves everything as it was.
-            if (list.Count >= 1 && list[0] != "0")
+            // new mail and leaves everything as it was; so does a file unchanged since the last
+            // send/receive, whose mail is already in the inbox.
+            string fromText = string.Join("\r\n", list);
+            if (list.Count >= 1 && list[0] != "0" && fromText != lastFromEml)
             {
                 isUnread = true;   //有新邮件
+                lastFromEml = fromText;
             }
             else
             {
@@ -465,17 +470,17 @@ namespace EvnoVex
         }
         private void dafuEmail()
         {
-            // The marker text is put in mailFjContent before the compose form opens, and
-            // forwarding uses a different marker.
+            // The marker text is put in the mailFjContent of a copy before the compose form opens,
+            // so curMail and the mail it shows keep theirs; forwarding uses a different marker.
             if (curMail == null) return;
-            MailInfo newmail = curMail;
+            MailInfo newmail = curMail.Copy();
             newmail.mailFjContent = "答复";
             newEmail(newmail);
         }
         private void zhuanfaEmail()
         {
             if (curMail == null) return;
-            MailInfo newmail = curMail;
+            MailInfo newmail = curMail.Copy();
             newmail.mailFjContent = "转发";
             newEmail(newmail);
         }

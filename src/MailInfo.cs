@@ -41,6 +41,13 @@ namespace EvnoVex
         /// 收件时间
         /// </summary>
         public string mailSjTime { get; set; }
+        /// <summary>
+        /// 复制一份邮件
+        /// </summary>
+        public MailInfo Copy()
+        {
+            return (MailInfo)this.MemberwiseClone();
+        }
         //按照扩展名获取图片
         /// <summary>
         /// 按照文件名获取图片
