@@ -102,18 +102,16 @@ namespace EvnoVex
         /// </summary>
         public void openFile(string fileName)
         {
-            string s文件 = fileName;
-
             // Only files that exist when checked are passed on; a missing path does nothing and
             // raises nothing.
-            if (System.IO.File.Exists(s文件))
+            if (System.IO.File.Exists(fileName))
             {
                 try
                 {
                     // On .NET Framework, Process.Start with a file path uses the shell, which
                     // opens the file with its associated program. Any exception it throws is
                     // caught and ignored, so the caller never learns that opening failed.
-                    System.Diagnostics.Process.Start(s文件);
+                    System.Diagnostics.Process.Start(fileName);
                 }
                 catch (Exception)
                 {
