@@ -394,10 +394,10 @@ namespace EvnoVex
                 picFileStyle.Visible = true;
                 lblD_Fj.Text = curMail.mailFjShowName;
                 lblD_Fj.Tag = curMail.mailFjFile;
-                int index1 = (new MailInfo()).getImgByFile(curMail.mailFjFile);
+                int iconIndex = (new MailInfo()).getImgByFile(curMail.mailFjFile);
                 // The icon index comes from the same lookup used at load and must stay within
                 // imageListFileStyle.
-                picFileStyle.Image = this.imageListFileStyle.Images[index1];
+                picFileStyle.Image = this.imageListFileStyle.Images[iconIndex];
             }
         }
 
