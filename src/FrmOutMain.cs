@@ -78,8 +78,8 @@ namespace EvnoVex
                 {
                     string tFile = CommonData.ksdataPath + mylist[7];
                     Common.FileSystemOperation.WriteFile(tFile,mylist[6], "GB2312");
-                    FileInfo File = new FileInfo(tFile);
-                    fjmc = mylist[7] + " (" + File.Length + " B)";
+                    FileInfo fileInfo = new FileInfo(tFile);
+                    fjmc = mylist[7] + " (" + fileInfo.Length + " B)";
                 }
                 sjMailList.Add(new MailInfo
                 {
