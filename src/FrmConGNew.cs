@@ -115,10 +115,10 @@ namespace EvnoVex
 
         private void btnDel_Click(object sender, EventArgs e)
         {
-            string objB = StringOper.ObjectToString(this.listBox1.SelectedValue);
+            string id = StringOper.ObjectToString(this.listBox1.SelectedValue);
             for (int i = 0; i < CommonData.tmpGroup.gpList.Count; i++)
             {
-                if (objB == CommonData.tmpGroup.gpList[i])
+                if (id == CommonData.tmpGroup.gpList[i])
                 {
                     CommonData.tmpGroup.gpList.RemoveAt(i);
                     // Only the first occurrence is removed. freshGLlist keeps at most one copy of
