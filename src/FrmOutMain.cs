@@ -339,18 +339,7 @@ namespace EvnoVex
             }
             // The fields are copied into a new object, so assigning curMail's fields later does
             // not change the entry held in sjMailList.
-            curMail = new MailInfo
-            {
-                mailSubject = sjMailList[curIndex].mailSubject,
-                mailSjr = sjMailList[curIndex].mailSjr,
-                mailFjr = sjMailList[curIndex].mailFjr,
-                mailCC = sjMailList[curIndex].mailCC,
-                mailFjFile = sjMailList[curIndex].mailFjFile,
-                mailFjShowName = sjMailList[curIndex].mailFjShowName,
-                mailFjContent = sjMailList[curIndex].mailFjContent,
-                mailContent = sjMailList[curIndex].mailContent,
-                mailSjTime = sjMailList[curIndex].mailSjTime,
-            };
+            curMail = sjMailList[curIndex].Copy();
 
             ShowShouJianDetail(curIndex);
 
